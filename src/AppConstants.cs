@@ -9,10 +9,10 @@ public class AppConstants : MonoBehaviour {
 	public const string RATING_DIALOG = "rating_dialog";
 
 	//ZalvozoStore Keys
-	public const string STORE_UNLOCK_CAR_1 = "unlock_ducatti";
 	/// <summary>
 	/// Product codes are matched as exact strings, so each must equal the code the store has.
 	/// </summary>
+	public const string STORE_UNLOCK_CAR_1 = "unlock_ducatti";
 	public const string STORE_UNLOCK_CAR_2 = "unlock_sportscar";
 	public const string STORE_UNLOCK_TRACK_1 = "unlock_track_1";
 	public const string STORE_UNLOCK_TRACK_2 = "unlock_track_2";
